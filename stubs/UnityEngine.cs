@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which can't be had here: the members the scripts call.
+// Stand-in for the Unity engine, which can't be had here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
