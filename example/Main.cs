@@ -25,7 +25,7 @@ public class Example {
 			Input.touches = new Touch[0];
 			if (line != "") {
 				float[] point = Array.ConvertAll(line.Split(' '), float.Parse);
-				Touch touch = new Touch { position = new Vector2(point[0], point[1]) };
+				Touch touch = new Touch { position = new Vector2 { x = point[0], y = point[1] } };
 				if (before.Length > 0)
 					touch.deltaPosition = touch.position - before[0].position;
 				Input.touches = new[] { touch };

@@ -48,8 +48,10 @@ public class MiniGestureRecognizer : MonoBehaviour
 					// Ties between x and y count as vertical.
 					if (Mathf.Abs (currentDir.x) > Mathf.Abs (currentDir.y)) {
 						if (currentDir.x > 0) {
+							Swipe.Invoke (SwipeDirection.Right);
 							lookAt.transform.Rotate(0,0,1);
 						} else {
+							Swipe.Invoke (SwipeDirection.Left);
 							lookAt.transform.Rotate(0,0,-1);
 						}
 					} else {

@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plug-in, which can't be had here: no network.
+// Stand-in for the Google Mobile Ads plug-in, which can't be had here.
 using System;
 
 namespace GoogleMobileAds.Api {

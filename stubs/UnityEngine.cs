@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine, which can't be had here.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine {
@@ -9,7 +8,7 @@ namespace UnityEngine {
 
 	public class Component {
 		public GameObject gameObject;
-		public T GetComponent<T>() => gameObject.components.OfType<T>().FirstOrDefault();
+		public T GetComponent<T>() => (T)(object)gameObject.components.Find(c => c is T);
 	}
 
 	public class MonoBehaviour : Component { }
@@ -30,7 +29,6 @@ namespace UnityEngine {
 		}
 	}
 
-	// No renderer: a turn is written out.
 	public class Transform {
 		public void Rotate(float x, float y, float z) => Console.WriteLine($"Rotate {x} {y} {z}");
 	}
@@ -41,9 +39,8 @@ namespace UnityEngine {
 
 	public struct Vector2 {
 		public float x, y;
-		public Vector2(float x, float y) { this.x = x; this.y = y; }
 		public float sqrMagnitude => x * x + y * y;
-		public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
+		public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2 { x = a.x - b.x, y = a.y - b.y };
 	}
 
 	public struct Touch { public Vector2 position, deltaPosition; }

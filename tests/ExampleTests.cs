@@ -23,8 +23,8 @@ public class ExampleTests {
 
 	[Fact]
 	public void EachSwipeIsDecidedOnce() {
-		// Up, held and lifted; right; a tie after a new touch.
-		string[] lines = Run("0 0\n0 4\n0 8\n0 8\n\n1 1\n6 1\n9 1\n12 1\n\n5 5\n6 6\n7 7\n");
-		Assert.Equal(new[] { "Swipe Up", "Rotate 0 1 0", "Rotate 0 0 1", "Swipe Up", "Rotate 0 1 0" }, lines[4..]);
+		// An up tie, held and lifted; right; left after a new touch.
+		string[] lines = Run("0 0\n4 4\n8 8\n8 8\n\n1 1\n6 1\n9 1\n12 1\n\n7 7\n6 7\n5 7\n");
+		Assert.Equal(new[] { "Swipe Up", "Rotate 0 1 0", "Swipe Right", "Rotate 0 0 1", "Swipe Left", "Rotate 0 0 -1" }, lines[4..]);
 	}
 }
