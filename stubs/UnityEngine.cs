@@ -30,7 +30,7 @@ namespace UnityEngine {
 	}
 
 	public class Transform {
-		public void Rotate(float x, float y, float z) => Console.WriteLine($"Rotate {x} {y} {z}");
+		public void Rotate(float x, float y, float z) => Debug.Log($"Rotate {x} {y} {z}");
 	}
 
 	public class Mesh { public int[] triangles; }
